@@ -1,0 +1,5 @@
+public enum AchieveTimeDelay
+{
+    BASE,
+    TIME
+}

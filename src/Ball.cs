@@ -1,0 +1,9 @@
+public class Ball : SpawnedItem
+{
+    public BallInfo ballInfo;
+
+    public void Init(BallInfo info)
+    {
+        ballInfo = info;
+    }
+}

@@ -1,0 +1,6 @@
+public enum BallType
+{
+    WOOL,
+    SILVER,
+    GOLD
+}

@@ -1,0 +1,9 @@
+public class Cat : SpawnedItem
+{
+    public CatInfo catInfo;
+
+    public void Init(CatInfo info)
+    {
+        catInfo = info;
+    }
+}

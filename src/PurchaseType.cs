@@ -1,0 +1,6 @@
+public enum PurchaseType
+{
+    BALL,
+    COINS,
+    ACTION
+}

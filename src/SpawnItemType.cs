@@ -1,0 +1,6 @@
+public enum SpawnItemType
+{
+    CAT,
+    BALL,
+    MONEY
+}
