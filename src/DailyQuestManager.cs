@@ -65,9 +65,9 @@ public class DailyQuestManager : MonoBehaviour {
             
             for (int i = 0; i < dailyQuest.Count; i++)
             {
-                // A quest expires once global time is 900 past its beginTime; one begun at 1000
-                // expires from 1900.
-                if ( current-dailyQuest[i].beginTime >= 900L)
+                // A quest expires once global time is twoDayTime past its beginTime, as the panel's
+                // time left shows.
+                if ( current-dailyQuest[i].beginTime >= _define.twoDayTime)
                 {
                     dailyQuest[i].isExpired = true;
                 }
