@@ -14,6 +14,8 @@ public class MenuScene
     public readonly Button takeRewardButton;
     public readonly DailyQuestPanel panel;
     public readonly Button panelButton;
+    public readonly ObjectFactory factory;
+    public readonly Transform map;
 
     // The images and texts that each window or item shows.
     private readonly Dictionary<MonoBehaviour, List<Component>> parts = new Dictionary<MonoBehaviour, List<Component>>();
@@ -38,6 +40,10 @@ public class MenuScene
         Set(menu, "takeDailyQuestWindow", takeWindow);
         Set(menu, "dailyQuestPanel", panel);
         panelButton = ClickableButton("DailyQuestButton", () => panel.gameObject.SetActive(true));
+
+        factory = New("ObjectFactory").AddComponent<ObjectFactory>();
+        factory.height = 0.5f;
+        map = New("Map").transform;
     }
 
     /// <summary>
