@@ -33,6 +33,7 @@ for (string line; (line = Console.ReadLine()) != null && line.Trim() != "quit";)
                 break;
             case "quests":
                 scene.panelButton.onClick.Invoke();
+                // The items that OnEnable filled, one for each quest held.
                 int count = DailyQuestManager.GetInstance().GetQuests().Count;
                 scene.panel.items.Take(count).ToList().ForEach(item => Console.WriteLine("quest: " + scene.Describe(item)));
                 scene.panel.gameObject.SetActive(false);
