@@ -38,12 +38,12 @@ namespace UnityEngine
         /// </summary>
         public void SetActive(bool value)
         {
-            if (value && !activeSelf)
+            bool waking = value && !activeSelf;
+            activeSelf = value;
+            if (waking)
             {
-                activeSelf = true;
                 components.ToList().ForEach(Wake);
             }
-            activeSelf = value;
         }
 
         /// <summary>
