@@ -8,10 +8,10 @@ namespace UnityEngine
     {
         private static Dictionary<string, string> values;
 
-        private static string File => Path.Combine(Application.persistentDataPath, "PlayerPrefs.json");
+        private static string FilePath => Path.Combine(Application.persistentDataPath, "PlayerPrefs.json");
 
-        private static Dictionary<string, string> Values => values ??= System.IO.File.Exists(File)
-            ? JsonSerializer.Deserialize<Dictionary<string, string>>(System.IO.File.ReadAllText(File))
+        private static Dictionary<string, string> Values => values ??= File.Exists(FilePath)
+            ? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(FilePath))
             : new Dictionary<string, string>();
 
         public static bool HasKey(string key)
@@ -51,7 +51,7 @@ namespace UnityEngine
 
         public static void Save()
         {
-            System.IO.File.WriteAllText(File, JsonSerializer.Serialize(Values));
+            File.WriteAllText(FilePath, JsonSerializer.Serialize(Values));
         }
     }
 }
