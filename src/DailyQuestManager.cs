@@ -48,7 +48,7 @@ public class DailyQuestManager : MonoBehaviour {
     /// </summary>
     public void CheckDailyQuests()
     {
-        CheckExperienceDate();
+        CheckExpirationDate();
         if(dailyQuest.Count < maxDailyQuestCount)
         {
             CreateNewDailyQuest();
@@ -56,7 +56,7 @@ public class DailyQuestManager : MonoBehaviour {
         }     
     }
 
-    public void CheckExperienceDate()
+    public void CheckExpirationDate()
     {
         // Offline, no global time is available, so expiry is skipped entirely.
         if (ConnectionManager.CheckInternetConnection())

@@ -171,11 +171,11 @@ public class DailyQuestTests
         try
         {
             Application.internetReachability = NetworkReachability.NotReachable;
-            manager.CheckExperienceDate();
+            manager.CheckExpirationDate();
             Assert.Equal(2, quests.Count);
 
             Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
-            manager.CheckExperienceDate();
+            manager.CheckExpirationDate();
             Assert.Same(kept, Assert.Single(quests));
         }
         finally
