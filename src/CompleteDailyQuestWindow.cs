@@ -24,13 +24,13 @@ public class CompleteDailyQuestWindow : MonoBehaviour
     /// <summary>
     /// Kept so TakeReward pays the quest last shown; null until Show runs.
     /// </summary>
-    public void Show(DailyQuest dc)
+    public void Show(DailyQuest quest)
     {
-        _currQuest = dc;
-        questIcon.sprite = StaticData.DailyQuestImage[dc.id];
-        questTitle.text = Localizator.GetQuestText(dc.id);
-        rewardText.text = dc.GetReward().rewardCount.ToString();
-        rewardIcon.sprite = StaticData.BallImages[dc.GetReward().rewardType];
+        _currQuest = quest;
+        questIcon.sprite = StaticData.DailyQuestImage[quest.id];
+        questTitle.text = Localizator.GetQuestText(quest.id);
+        rewardText.text = quest.GetReward().rewardCount.ToString();
+        rewardIcon.sprite = StaticData.BallImages[quest.GetReward().rewardType];
     }
 
     /// <summary>

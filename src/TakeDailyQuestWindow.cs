@@ -22,12 +22,12 @@ public class TakeDailyQuestWindow : MonoBehaviour {
     /// Fills the window from the quest, with progress shown as current/needed such as "3/10".
     /// Unlike the complete window, it keeps no reference.
     /// </summary>
-    public void Show(DailyQuest dc)
+    public void Show(DailyQuest quest)
     {
-        questIcon.sprite = StaticData.DailyQuestImage[dc.id];
-        questTitle.text = Localizator.GetQuestText(dc.id);
-        questProgress.text = dc.currCount + "/" + dc.necessCount;
-        rewardText.text = dc.GetReward().rewardCount.ToString();
-        rewardIcon.sprite = StaticData.BallImages[dc.GetReward().rewardType];
+        questIcon.sprite = StaticData.DailyQuestImage[quest.id];
+        questTitle.text = Localizator.GetQuestText(quest.id);
+        questProgress.text = quest.currCount + "/" + quest.necessCount;
+        rewardText.text = quest.GetReward().rewardCount.ToString();
+        rewardIcon.sprite = StaticData.BallImages[quest.GetReward().rewardType];
     }
 }
