@@ -28,12 +28,11 @@ public class DailyQuestUIItem : MonoBehaviour
 
 
         // Time left is the full span minus the time elapsed since beginTime.
-        long time = (long)(_define.twoDayTime - (currTime - quest.beginTime));
+        long time = _define.twoDayTime - (currTime - quest.beginTime);
 
         // For example, 3725 left gives hour 1 and min 2 (62 whole minutes minus 60).
         long hour = time / (60 * 60);
         long min = time / 60 - hour * 60;
-        long sec = time % 60;
         // Shows remaining hour:min, then the span in hours and twoDayTime % 60 followed by a
         // literal "0".
         itemTimeText.text = hour.ToString() + ":" + min.ToString() + "/" + (_define.twoDayTime / (60 * 60)).ToString() + ":" + (_define.twoDayTime % 60).ToString()+"0";
