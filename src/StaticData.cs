@@ -269,7 +269,7 @@ public static class StaticData {
 
 		catPushTimeValues.Add (Rarity.COMMON, 12 * 60 * 60);
 		catPushTimeValues.Add (Rarity.RARE, 24 * 60 * 60);
-		catPushTimeValues.Add (Rarity.EPIC, 24 * 60 * 60 * 2);
+		catPushTimeValues.Add (Rarity.EPIC, _define.twoDayTime);
 
 		notifyRepeatTime = 12 * 60 * 60;
 		catPushTime = new long[]{ -1, -1, -2 };

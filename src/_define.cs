@@ -3,7 +3,7 @@
 /// </summary>
 public static class _define
 {
-    // A daily quest's lifetime, 48 hours, in seconds.
+    // Two days, 48 hours, in seconds: a daily quest's lifetime.
     public const long twoDayTime = 48 * 60 * 60;
 
     public const string firstRunKey = "first_run";
