@@ -396,7 +396,7 @@ public static class StaticData {
 		var catStores = Resources.LoadAll<Sprite> ("Images/Art/cats/cats_store");
 		var catStoreEmptys = Resources.LoadAll<Sprite> ("Images/Art/cats/cats_store_empty");
 		var catCollection = Resources.LoadAll<Sprite> ("Images/Art/cats/cats");
-		var prefs = Resources.LoadAll<Sprite> ("Images/Art/cats/cats_1");
+		var catCollectionPrefs = Resources.LoadAll<Sprite> ("Images/Art/cats/cats_1");
 		var catStoresPrefs = Resources.LoadAll<Sprite> ("Images/Art/cats/cats_store_1");
 		var catStoreEmptysPrefs = Resources.LoadAll<Sprite> ("Images/Art/cats/cats_store_empty_1");
 
@@ -499,16 +499,16 @@ public static class StaticData {
 		CatImages.Add (23, catCollection.Where (x => x.name == "cats_23").First ());
 		CatImages.Add (24, catCollection.Where (x => x.name == "cats_24").First ());
 		CatImages.Add (25, catCollection.Where (x => x.name == "cats_25").First ());
-		CatImages.Add (26, prefs.Where (x => x.name == "cats_1_26").First ());
-		CatImages.Add (27, prefs.Where (x => x.name == "cats_1_27").First ());
-		CatImages.Add (28, prefs.Where (x => x.name == "cats_1_28").First ());
-		CatImages.Add (29, prefs.Where (x => x.name == "cats_1_29").First ());
-		CatImages.Add (30, prefs.Where (x => x.name == "cats_1_30").First ());
-		CatImages.Add (31, prefs.Where (x => x.name == "cats_1_31").First ());
-		CatImages.Add (32, prefs.Where (x => x.name == "cats_1_32").First ());
-		CatImages.Add (33, prefs.Where (x => x.name == "cats_1_33").First ());
-		CatImages.Add (34, prefs.Where (x => x.name == "cats_1_34").First ());
-		CatImages.Add (35, prefs.Where (x => x.name == "cats_1_35").First ());
+		CatImages.Add (26, catCollectionPrefs.Where (x => x.name == "cats_1_26").First ());
+		CatImages.Add (27, catCollectionPrefs.Where (x => x.name == "cats_1_27").First ());
+		CatImages.Add (28, catCollectionPrefs.Where (x => x.name == "cats_1_28").First ());
+		CatImages.Add (29, catCollectionPrefs.Where (x => x.name == "cats_1_29").First ());
+		CatImages.Add (30, catCollectionPrefs.Where (x => x.name == "cats_1_30").First ());
+		CatImages.Add (31, catCollectionPrefs.Where (x => x.name == "cats_1_31").First ());
+		CatImages.Add (32, catCollectionPrefs.Where (x => x.name == "cats_1_32").First ());
+		CatImages.Add (33, catCollectionPrefs.Where (x => x.name == "cats_1_33").First ());
+		CatImages.Add (34, catCollectionPrefs.Where (x => x.name == "cats_1_34").First ());
+		CatImages.Add (35, catCollectionPrefs.Where (x => x.name == "cats_1_35").First ());
 
 		var achieves = Resources.LoadAll<Sprite> ("Images/Art/achievs/achievs_1");
 		AchievementImages.Add (1, achieves.Where (x => x.name == "achievs_1_1").First ());
